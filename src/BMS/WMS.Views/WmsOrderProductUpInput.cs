@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsOrderProductUpInput : WmsOrderProductCrInput
+    {
+        public long id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsOrderReceiptMessageUpInput : WmsOrderReceiptMessageCrInput
+    {
+        public long id { get; set; }
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+
+namespace WMS.Views
+{
+    public class WmsOrderStatisticsCrInput
+    {
+        #region 波次信息
+        #region 波次信息
+        /// <summary>
+        /// 波次编码
+        /// </summary>
+        public string waveBillCode { get; set; }
+        /// <summary>
+        /// 出库波次分配完成时间
+        /// </summary>
+        public DateTime? waveEndDate { get; set; }
+        /// <summary>
+        /// 波次分配操作人
+        /// </summary>
+        public string waveUserName { get; set; }
+        /// <summary>
+        /// 拣货开始时间
+        /// </summary>
+        public DateTime? twoPickBeginDate { get; set; }
+        /// <summary>
+        /// 拣货完成时间
+        /// </summary>
+        public DateTime? twoPickEndDate { get; set; }
+
+        /// <summary>
+        /// 拣货作业人
+        /// </summary>
+        public string twoPickUserName { get; set; }
+        #endregion
+
+        #region 出库扫码打包
+        /// <summary>
+        /// 打包开始时间
+        /// </summary>
+        public DateTime? packBeginDate { get; set; }
+        /// <summary>
+        /// 打包操作时间
+        /// </summary>
+        public DateTime? packEndDate { get; set; }
+
+        /// <summary>
+        /// 打包操作人
+        /// </summary>
+        public string packUserName { get; set; }
+        #endregion
+        #endregion
+
+        #region 出库扫描称重
+        /// <summary>
+        /// 称重重量
+        /// </summary>
+        public decimal stowageWeight { get; set; }
+
+        /// <summary>
+        /// 称重时间
+        /// </summary>
+        public DateTime? stowageDate { get; set; }
+
+        /// <summary>
+        /// 称重人
+        /// </summary>
+        public string stowageUserName { get; set; }
+        #endregion
+
+        #region 出库扫描验货
+        /// <summary>
+        /// 验货时间
+        /// 出库扫描验货
+        /// </summary>
+        public DateTime? examineDate { get; set; }
+
+        /// <summary>
+        /// 验货人
+        /// 出库扫描验货
+        /// </summary>
+        public string examineUserName { get; set; }
+        #endregion
+
+        #region 快递交接
+        /// <summary>
+        /// 交运时间
+        /// </summary>
+        public DateTime? deliveryDate { get; set; }
+
+        /// <summary>
+        /// 交运操作人
+        /// </summary>
+        public string deliveryUserName { get; set; }
+        #endregion
+
+        #region 快递揽件
+        /// <summary>
+        /// 揽件时间
+        /// </summary>
+        public DateTime? collectDate { get; set; }
+        #endregion
+
+        #region 快递签收
+        /// <summary>
+        /// 签收日期
+        /// </summary>
+        public DateTime? singDate { get; set; }
+        #endregion
+
+    }
+}

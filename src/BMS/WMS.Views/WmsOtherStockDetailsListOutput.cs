@@ -1,0 +1,89 @@
+using System;
+
+namespace WMS.Views
+{
+    public class WmsOtherStockDetailsListOutput
+    {
+        /// <summary>
+        /// 主键
+        /// </summary>
+        public long id { get; set; }
+
+        /// <summary>
+        /// 仓库ID
+        /// </summary>
+        public long warehouseId { get; set; }
+
+        /// <summary>
+        /// 物流商ID
+        /// </summary>
+        public long warehousePlatformId { get; set; }
+
+        /// <summary>
+        /// 物流商ID（货主ID）
+        /// </summary>
+        public long warehouseOwnerId { get; set; }
+
+        /// <summary>
+        /// 货品ID
+        /// </summary>
+        public long productId { get; set; }
+
+        /// <summary>
+        /// 数量
+        /// </summary>
+        public decimal quantity { get; set; }
+
+        /// <summary>
+        /// 单位
+        /// </summary>
+        public string unitName { get; set; }
+
+        /// <summary>
+        /// 辅助数量
+        /// </summary>
+        public decimal helpQuantity { get; set; }
+        /// <summary>
+        /// 辅助单位
+        /// </summary>
+        public string helpUnitName { get; set; }
+
+        /// <summary>
+        /// 产品编码
+        /// </summary>
+        public string warehouseProductCode { get; set; }
+
+        /// <summary>
+        /// 商品名称
+        /// </summary>
+        public string warehouseProductName { get; set; }
+
+        /// <summary>
+        /// 最后更新日期
+        /// </summary>
+        public DateTime? lastModifyDate { get; set; }
+
+        /// <summary>
+        /// 最后更新用户
+        /// </summary>
+        public string lastModifyUserName { get; set; }
+
+        /// <summary>
+        /// 仓库名称
+        /// </summary>
+        public string warehouseName { get; set; }
+
+        /// <summary>
+        /// 物流商名称
+        /// </summary>
+        public string warehousePlatformName { get; set; }
+        /// <summary>
+        /// 货主名称
+        /// </summary>
+        public string warehouseOwnerName { get; set; }
+        /// <summary>
+        /// 商品名称
+        /// </summary>
+        public string productName { get; set; }
+    }
+}

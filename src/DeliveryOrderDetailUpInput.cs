@@ -1,0 +1,13 @@
+namespace WMS.Views
+{
+    /// <summary>
+    /// 发货单明细
+    /// </summary>
+    public class DeliveryOrderDetailUpInput : DeliveryIndexCrInput
+    {
+        /// <summary>
+        /// 主键
+        /// </summary>
+        public long id { get; set; }
+    }
+}

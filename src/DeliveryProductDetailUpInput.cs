@@ -1,0 +1,13 @@
+namespace WMS.Views
+{
+    /// <summary>
+    /// 发货单商品明细
+    /// </summary>
+    public class DeliveryProductDetailUpInput : DeliveryIndexCrInput
+    {
+        /// <summary>
+        /// 主键
+        /// </summary>
+        public long id { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace WMS.Views
+{
+    public class PDAWmsCheckLocationInfoOutput:WmsCheckLocationInfoOutput
+    {
+		public long checkId { get; set; }
+		public string billCode { get; set; }
+		public DateTime? billDate { get; set; }
+		public long warehouseId { get; set; }
+        public string warehouseName { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace WMS.Views
+{
+    public class WmsChangIndexListOutput 
+    {
+
+		public long id { get; set; }					
+		public string billCode { get; set; }					
+		public DateTime? billDate { get; set; }					
+		public long warehouseId { get; set; }					
+		public long warehouseOwnerId { get; set; }					
+		public decimal productQuantity { get; set; }					
+		public int? billAuditStatus { get; set; }					
+		public DateTime? createDate { get; set; }					
+		public string createUserName { get; set; }
+        public string warehouseName { get; set; }
+        public string warehouseOwnerName { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsChangIndexUpInput:WmsChangIndexCrInput
+    {
+		public long id { get; set; }
+    }
+}

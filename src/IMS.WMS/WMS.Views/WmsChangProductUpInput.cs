@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsChangProductUpInput:WmsChangProductCrInput
+    {
+		public long id { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace WMS.Views
+{
+    public class WmsCheckBatchCrInput
+    {
+		public DateTime? checkBeginDate { get; set; }
+		public DateTime? checkEndDate { get; set; }
+		public string remarks { get; set; }
+		public string status { get; set; }
+		public int? checkType { get; set; }
+		public string checkBatchNo { get; set; }
+	}
+}

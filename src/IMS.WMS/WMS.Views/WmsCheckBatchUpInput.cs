@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsCheckBatchUpInput:WmsCheckBatchCrInput
+    {
+		public long id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsCheckIndexUpInput:WmsCheckIndexCrInput
+    {
+		public long id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsCheckLocationUpInput:WmsCheckLocationCrInput
+    {
+		public long id { get; set; }
+    }
+}

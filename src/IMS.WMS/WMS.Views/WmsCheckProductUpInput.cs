@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsCheckProductUpInput:WmsCheckProductCrInput
+    {
+		public long id { get; set; }
+    }
+}

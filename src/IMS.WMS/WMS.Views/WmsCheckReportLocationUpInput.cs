@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsCheckReportLocationUpInput:WmsCheckReportLocationCrInput
+    {
+		public long id { get; set; }
+    }
+}

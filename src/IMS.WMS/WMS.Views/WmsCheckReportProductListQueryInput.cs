@@ -1,0 +1,14 @@
+using IMS.Common.View;
+
+namespace WMS.Views
+{
+    public class WmsCheckReportProductListQueryInput:PageInputBase
+    {
+        public string selectKey { get; set; }
+        public int dataType { get; set; }
+        public long warehouseId { get; set; }
+        public long warehouseOwnerId { get; set; }
+        public long productId { get; set; }
+        public string checkBatchNo { get; set; }
+    }
+}

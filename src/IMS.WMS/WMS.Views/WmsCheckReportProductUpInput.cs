@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsCheckReportProductUpInput:WmsCheckReportProductCrInput
+    {
+		public long id { get; set; }
+    }
+}

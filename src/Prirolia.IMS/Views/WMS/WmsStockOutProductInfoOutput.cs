@@ -1,0 +1,154 @@
+using System.ComponentModel;
+
+namespace WMS.Views
+{
+  /// <summary>
+  /// 出库单管理-出库货号信息表
+  /// </summary>
+  public class WmsStockOutProductInfoOutput
+  {
+    /// <summary>
+    /// ID
+    /// </summary>
+    public long id { get; set; }
+
+    /// <summary>
+    /// 出库单ID
+    /// </summary>
+    [Description("主表ID")]
+    public long stockOutId { get; set; }
+
+    /// <summary>
+    /// 产品ID
+    /// </summary>
+    public long productId { get; set; }
+    /// <summary>
+    /// 产品SkuId
+    /// </summary>
+    public long skuId { get; set; }
+    /// <summary>
+    /// 单价
+    /// </summary>
+    [Description("单价")]
+    public decimal price { get; set; }
+    /// <summary>
+    /// 下发数量
+    /// </summary>
+    public decimal? noticeQuantity { get; set; }
+    /// <summary>
+    /// 数量
+    /// </summary>
+    [Description("数量")]
+    public decimal quantity { get; set; }
+
+    /// <summary>
+    /// 币制
+    /// </summary>
+    public string dclCurrcd { get; set; }
+
+    /// <summary>
+    /// 辅助数量
+    /// </summary>
+    public decimal helpQuantity { get; set; }
+    /// <summary>
+    /// 小计
+    /// </summary>
+    [Description("小计")]
+    public decimal total { get; set; }
+
+    /// <summary>
+    /// 批号
+    /// </summary>
+    [Description("批号")]
+    public string batchNo { get; set; }
+    /// <summary>
+    /// 生产日期
+    /// </summary>
+    [Description("生产日期")]
+    public DateTime? productDate { get; set; }
+    /// <summary>
+    /// 保质期(单位：月)
+    /// </summary>
+    [Description("保质期")]
+    public int validDay { get; set; }
+    /// <summary>
+    /// 有效日期
+    /// </summary>
+    [Description("有效期")]
+    public DateTime? validDate { get; set; }
+    /// <summary>
+    /// 产品状态
+    /// </summary>
+    [Description("产品状态")]
+    public long productStatus { get; set; }
+    /// <summary>
+    /// 产品状态（文本）
+    /// </summary>
+    public string productStatusName { get; set; }
+
+    /// <summary>
+    /// 货位ID
+    /// </summary>
+    public long warehouseLocationId { get; set; }
+
+    /// <summary>
+    /// 货位
+    /// </summary>
+    [Description("货位")]
+    public string warehouseLocationName { get; set; }
+
+    /// <summary>
+    /// 条码
+    /// </summary>
+    [Description("货号条码")]
+    public string BarCode { get; set; }
+    /// <summary>
+    /// 货号代码
+    /// </summary>
+    [Description("货号代码")]
+    public string warehouseProductCode { get; set; }
+    /// <summary>
+    /// 货号名称
+    /// </summary>
+    [Description("货号名称")]
+    public string warehouseProductName { get; set; }
+
+    /// <summary>
+    /// 备注
+    /// </summary>
+    public string remarks { get; set; }
+
+    /// <summary>
+    /// 来源出库单明细id
+    /// </summary>
+    public long sourceDetailedId { get; set; }
+
+        /// <summary>
+        /// 币制
+        /// </summary>
+        [Description("币制")]
+    public string dclCurrName { get; set; }
+    
+    /// <summary>
+    /// 单位
+    /// </summary>
+    [Description("单位")]
+    public string unitName { get; set; }
+
+    /// <summary>
+    /// 出库可用库存数
+    /// </summary>
+    public decimal? stockLocationQuantity { get; set; }
+
+    /// <summary>
+    /// 仓库ID
+    /// </summary>
+    public long warehouseId { get; set; }
+    
+
+    /// <summary>
+    /// 货主ID
+    /// </summary>
+    public long warehouseOwnerId { get; set; }
+  }
+}

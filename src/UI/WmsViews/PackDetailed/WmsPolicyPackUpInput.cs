@@ -1,0 +1,9 @@
+namespace WMS.Views;
+public class WmsPolicyPackUpInput : WmsPolicyPackCrInput
+{
+    /// <summary>
+    /// id
+    /// </summary>
+    public long id { get; set; }
+
+}

@@ -1,0 +1,33 @@
+using System;
+
+namespace WMS.Views;
+	/// <summary>
+	/// 拣货车
+	/// </summary>
+public class WmsPickingCartInfoOutput
+{
+    
+        public long id { get; set; }
+        /// <summary>
+        /// 拣货车编码
+        /// </summary>
+        public long pickingCartId { get; set; }
+        /// <summary>
+        /// 波次单编码
+        /// </summary>
+        public long waveId { get; set; }
+        /// <summary>
+        /// 状态
+        /// </summary>
+        public string status { get; set; }
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        //记录创建时间
+        public DateTime? createDate { get; set; }
+        /// <summary>
+        /// 创建人名称
+        /// </summary>
+        public string? createUserName { get; set; }
+
+}

@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsCheckReportSkuUpInput : WmsCheckReportSkuCrInput
+    {
+        public long id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsLostIndexUpInput : WmsLostIndexCrInput
+    {
+        public long id { get; set; }
+    }
+}

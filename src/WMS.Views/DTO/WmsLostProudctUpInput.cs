@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsLostProudctUpInput : WmsLostProudctCrInput
+    {
+        public long id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsMoveIndexUpInput : WmsMoveIndexCrInput
+    {
+        public long id { get; set; }
+    }
+}

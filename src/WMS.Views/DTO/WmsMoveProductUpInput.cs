@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsMoveProductUpInput : WmsMoveProductCrInput
+    {
+        public long id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsOrderFeeUpInput : WmsOrderFeeCrInput
+    {
+        public long id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsStockSkuLockDetailsUpInput: WmsStockSkuLockDetailsCrInput
+    {
+        public long id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsStockSkuSummaryUpInput: WmsStockSkuSummaryCrInput
+    {
+        public long id { get; set; }
+    }
+}

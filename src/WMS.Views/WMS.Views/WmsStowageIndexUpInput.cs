@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsStowageIndexUpInput: WmsStowageIndexCrInput
+    {
+        public long id { get; set; }
+    }
+}

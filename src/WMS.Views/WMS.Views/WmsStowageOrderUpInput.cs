@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsStowageOrderUpInput: WmsStowageIndexCrInput
+    {
+        public long id { get; set; }
+    }
+}

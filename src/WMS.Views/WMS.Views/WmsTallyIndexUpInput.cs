@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsTallyIndexUpInput: WmsTallyIndexCrInput
+    {
+        public long id { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using IMS.Common.View;
+
+namespace WMS.Views
+{
+    /// <summary>
+    /// 提供给  查询条件视图 WMS_PrePackageTask_StockLocationDetailList 的入参
+    /// </summary>
+    public class WmsPrePackageTaskStockLocationDetailListQueryInput : PageInputBase
+    {
+        /// <summary>
+        /// 模糊查询关键词
+        /// </summary>
+        public string selectKey { get; set; }
+        /// <summary>
+        /// 数据类型 0我参与的，1我负责的
+        /// </summary>
+        public int dataType { get; set; } = 0;
+
+        /// <summary>
+        /// 预包装
+        /// </summary>
+        public string policyName { get; set; }
+
+        /// <summary>
+        /// 货主
+        /// </summary>
+        public long? warehouseOwnerId { get; set; }
+        /// <summary>
+        /// 产品
+        /// </summary>
+        public long? productId { get; set; }
+
+    }
+}

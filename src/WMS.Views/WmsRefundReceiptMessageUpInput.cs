@@ -1,0 +1,14 @@
+using IMS.Common.View;
+
+namespace WMS.Views {
+    /// <summary>
+    /// 修改仓退单_收货信息输入参数
+    /// </summary>
+    public class WmsRefundReceiptMessageUpInput : WmsRefundShopIndexCrInput {
+        /// <summary>
+        /// 主键ID
+        /// </summary>
+        public long id { get; set; }
+
+    }
+}

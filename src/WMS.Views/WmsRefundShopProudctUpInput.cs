@@ -1,0 +1,14 @@
+using IMS.Common.View;
+
+namespace WMS.Views {
+    /// <summary>
+    /// 修改仓退单_商品表体信息输入参数
+    /// </summary>
+    public class WmsRefundShopProudctUpInput : WmsRefundShopIndexCrInput {
+        /// <summary>
+        /// 主键ID
+        /// </summary>
+        public long id { get; set; }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsStockOutNoticeProductUpInput: WmsStockOutNoticeProductCrInput
+    {
+        public long id { get; set; }
+    }
+}

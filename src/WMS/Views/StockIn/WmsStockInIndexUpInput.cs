@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsStockInIndexUpInput : WmsStockInIndexCrInput
+    {
+        public Int64 id { get; set; }
+    }
+}

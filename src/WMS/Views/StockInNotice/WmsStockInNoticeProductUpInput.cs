@@ -1,0 +1,7 @@
+namespace WMS.Views
+{
+    public class WmsStockInNoticeProductUpInput : WmsStockInNoticeIndexCrInput
+    {
+        public Int64 id { get; set; }
+    }
+}

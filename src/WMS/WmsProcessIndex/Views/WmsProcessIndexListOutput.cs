@@ -1,0 +1,42 @@
+using IMS.Common.View;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace WMS.Views
+{
+    /// <summary>
+    /// 根据条件查询加工单TMS接口
+    /// </summary>
+    public class WmsProcessIndexListOutput
+    {
+        public long id { get; set; }
+
+        public string billCode { get; set; }
+
+        public DateTime? billDate { get; set; }
+
+        public string status { get; set; }
+
+        public long warehouseId { get; set; }
+
+        public long warehouseOwnerId { get; set; }
+
+        public string processType { get; set; }
+
+        public decimal planQuantity { get; set; }
+
+        public DateTime? planDate { get; set; }
+
+        public decimal actualQuantity { get; set; }
+
+        public DateTime? finishDate { get; set; }
+
+        public string remarks { get; set; }
+
+        //扩展
+         
+        public string warehouseName { get; set; }
+        
+        public string warehouseOwnerName { get; set; }
+    }
+}

@@ -1,0 +1,42 @@
+using IMS.Common.View;
+
+namespace WMS.Views
+{
+    /// <summary>
+    /// 根据条件查询加工单TMS接口查询参数类
+    /// </summary>
+    public class WmsProcessIndexListQueryInput : PageInputBase
+    {
+        public string selectKey { get; set; }
+       
+        /// <summary>
+        /// 数据类型
+        /// </summary>
+        public int dataType { get; set; }
+
+        /// <summary>
+        /// 单据编号
+        /// </summary>
+        public string billCode { get; set; }
+
+        /// <summary>
+        /// 单据状态
+        /// </summary>
+        public string status { get; set; }
+
+        /// <summary>
+        /// 仓库Id
+        /// </summary>
+        public long? warehouseId { get; set; }
+
+        /// <summary>
+        /// 货主Id
+        /// </summary>
+        public long? warehouseOwnerId { get; set; }
+
+        /// <summary>
+        /// 加工类型
+        /// </summary>
+        public string processType { get; set; }
+    }
+}

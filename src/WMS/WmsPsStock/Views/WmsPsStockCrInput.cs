@@ -1,0 +1,39 @@
+using IMS.Common.Models;
+using Swashbuckle.AspNetCore.Annotations;
+using System;
+
+namespace WMS.Views
+{
+    /// <summary>
+    /// 包材库存TMS接口请求参数类
+    /// </summary>
+    public class WmsPsStockCrInput
+    {
+        /// <summary>
+        /// 仓库
+        /// </summary>
+        public long warehouseId { get; set; }
+
+        /// <summary>
+        /// 货主
+        /// </summary>
+        public long warehouseOwnerId { get; set; }
+
+        /// <summary>
+        /// 包材商品
+        /// </summary>
+        public long productPackMaterialId { get; set; }
+
+        /// <summary>
+        /// 数量
+        /// </summary>
+        public decimal quantity { get; set; }
+
+        /// <summary>
+        /// 单价
+        /// </summary>
+        public decimal price { get; set; }
+
+        public DateTime? lastModifyDate { get; set; }
+    }
+}

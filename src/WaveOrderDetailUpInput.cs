@@ -1,0 +1,14 @@
+namespace WMS.Views
+{
+
+    /// <summary>
+    /// 波次单订单
+    /// </summary>
+    public class WaveOrderDetailUpInput : WaveIndexCrInput
+    {
+        /// <summary>
+        /// 主键
+        /// </summary>
+        public long id { get; set; }
+    }
+}
