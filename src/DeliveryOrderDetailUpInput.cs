@@ -3,7 +3,7 @@ namespace WMS.Views
     /// <summary>
     /// 发货单明细
     /// </summary>
-    public class DeliveryOrderDetailUpInput : DeliveryIndexCrInput
+    public class DeliveryOrderDetailUpInput : DeliveryOrderDetailCrInput
     {
         /// <summary>
         /// 主键

@@ -3,7 +3,7 @@ namespace WMS.Views
     /// <summary>
     /// 发货单商品明细
     /// </summary>
-    public class DeliveryProductDetailUpInput : DeliveryIndexCrInput
+    public class DeliveryProductDetailUpInput : DeliveryProductDetailCrInput
     {
         /// <summary>
         /// 主键

@@ -4,7 +4,7 @@ namespace WMS.Views
     /// <summary>
     /// 波次单订单
     /// </summary>
-    public class WaveOrderDetailUpInput : WaveIndexCrInput
+    public class WaveOrderDetailUpInput : WaveOrderDetailCrInput
     {
         /// <summary>
         /// 主键

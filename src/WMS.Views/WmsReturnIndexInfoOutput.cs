@@ -117,8 +117,8 @@ namespace WMS.Views {
         /// <summary>
         /// 退货人
         /// </summary>
-        [Description("退货人")]
-        public string 退货人手机 { get; set; }
+        [Description("退货人手机")]
+        public string shipperMobile { get; set; }
 
         /// <summary>
         /// 退货人

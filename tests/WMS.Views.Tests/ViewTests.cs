@@ -1,3 +1,5 @@
+using System.ComponentModel;
+using System.Reflection;
 using System.Text.Json;
 using Xunit;
 
@@ -52,6 +54,25 @@ namespace WMS.Views.Tests
             var notice = Bind<WmsStockInNoticeIndexUpInput>("{\"id\":9,\"wmsStockInNoticeProductList\":[{\"skuId\":1},{\"skuId\":2}]}");
             Assert.Equal(9, notice.id);
             Assert.Equal(new long[] { 1, 2 }, notice.wmsStockInNoticeProductList.Select(p => p.skuId));
+
+            var stowageOrder = Bind<WmsStowageOrderUpInput>("{\"id\":3,\"mailNo\":\"YT1\",\"weight\":1.5,\"packMaterialId\":4}");
+            Assert.Equal(("YT1", 1.5m, 4L), (stowageOrder.mailNo, stowageOrder.weight, stowageOrder.packMaterialId.Value));
+            var refundLine = Bind<WmsRefundShopProudctUpInput>("{\"id\":3,\"skuId\":5,\"quantity\":2,\"price\":9.9,\"barCode\":\"690\"}");
+            Assert.Equal((5L, 2m, 9.9m, "690"), (refundLine.skuId, refundLine.quantity, refundLine.price, refundLine.BarCode));
+            Assert.Equal("RF1", Bind<WmsRefundReceiptMessageUpInput>("{\"refundCode\":\"RF1\"}").refundCode);
+            Assert.Equal(7, Bind<WaveOrderDetailUpInput>("{\"orderId\":7}").orderId);
+            Assert.Equal("YT2", Bind<DeliveryOrderDetailUpInput>("{\"mailNo\":\"YT2\"}").mailNo);
+            Assert.Equal(5, Bind<DeliveryProductDetailUpInput>("{\"skuId\":5}").skuId);
+            Assert.Equal(5, Bind<WmsStockInNoticeProductUpInput>("{\"skuId\":5}").skuId);
+        }
+
+        [Fact]
+        public void ReturnDetailWritesShipperMobileUnderItsOwnHeader()
+        {
+            var detail = Api<WmsReturnIndexInfoOutput>("{\"shipperName\":\"Zhang\",\"shipperMobile\":\"13900001111\"}");
+            Assert.Equal("13900001111", detail.GetProperty("shipperMobile").GetString());
+            var header = typeof(WmsReturnIndexInfoOutput).GetProperty("shipperMobile").GetCustomAttribute<DescriptionAttribute>().Description;
+            Assert.NotEqual("退货人", header);
         }
 
         [Fact]

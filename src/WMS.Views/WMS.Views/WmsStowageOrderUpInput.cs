@@ -1,6 +1,6 @@
 namespace WMS.Views
 {
-    public class WmsStowageOrderUpInput: WmsStowageIndexCrInput
+    public class WmsStowageOrderUpInput: WmsStowageOrderCrInput
     {
         public long id { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace WMS.Views
 {
-    public class WmsStockInNoticeProductUpInput : WmsStockInNoticeIndexCrInput
+    public class WmsStockInNoticeProductUpInput : WmsStockInNoticeProductCrInput
     {
         public Int64 id { get; set; }
     }
