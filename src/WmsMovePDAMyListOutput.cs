@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace WMS.Views
 {
-    // 输出类定义
     public class WmsMovePDAMyListOutput
     {
         // 货主ID

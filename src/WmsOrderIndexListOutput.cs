@@ -97,7 +97,7 @@ namespace WMS.Views
             {
                 return oldMobile;
             }
-            return System.Text.RegularExpressions.Regex.Replace(oldMobile, @"(\d{3})(\d{4})(\d{4})", "$1****$3"); ;
+            return System.Text.RegularExpressions.Regex.Replace(oldMobile, @"(\d{3})(\d{4})(\d{4})", "$1****$3");
         }
         /// <summary>
         /// 送货时间

@@ -32,7 +32,8 @@ public class WmsOverflowProudctCrInput
         /// <summary>
         /// 单价
         /// </summary>
-        public decimal price { get; set; }/// <summary>
+        public decimal price { get; set; }
+        /// <summary>
         /// 数量
         /// </summary>
         public decimal quantity { get; set; }

@@ -39,7 +39,8 @@ public class WmsOverflowProudctInfoOutput
         /// <summary>
         /// 单价
         /// </summary>
-        public decimal price { get; set; }/// <summary>
+        public decimal price { get; set; }
+        /// <summary>
         /// 数量
         /// </summary>
         public decimal quantity { get; set; }
